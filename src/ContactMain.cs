@@ -98,14 +98,14 @@ namespace OutLook
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            OutTInfo outT = DataClass.OutModels.Find(m => m.type.ToLower() == "contact");
+            OutTInfo outT = DataClass.OutModels.Find(m => m.type.ToLower() == "linkman");
             if (outT != null)
             {
                 // Expected contact names and emails are paired by index, so cEmails[i] must exist
                 // for every name; fewer emails than names throws on index.
                 string[] cName = outT.ContactNames.Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries);
-                // Points are granted up front when an answer list is non-empty, then overwritten
-                // with "9" on the first mismatch.
+                // Points are granted up front when an answer list is non-empty, then taken back to
+                // "0" on the first mismatch.
                 if (cName.Length != 0)
                 {
                     outT.UserScore[0] = outT.points[0];
@@ -124,16 +124,16 @@ namespace OutLook
                     ContactPerson cP = Common.contactPersons.Find(m => m.Surname + m.GivenName == cName[i]);
                     if (cP == null)
                     {
-                        outT.UserScore[0] = "9";
-                        outT.UserScore[1] = "9";
+                        outT.UserScore[0] = "0";
+                        outT.UserScore[1] = "0";
                         break;
                     }
                     else
                     {
                         if (cP.email != cEmails[i])
                         {
-                            outT.UserScore[0] = "9";
-                            outT.UserScore[1] = "9";
+                            outT.UserScore[0] = "0";
+                            outT.UserScore[1] = "0";
                             break;
                         }
                     }
@@ -150,15 +150,15 @@ namespace OutLook
                 {
                     outT.UserScore[3] = outT.points[3];
                 }
-                // A missing group or any missing member sets both group scores to "9".
+                // A missing group or any missing member sets both group scores to "0".
                 for (int i = 0; i < cGNames.Length; i++)
                 {
                     string[] _persons;
                     ContactGroup cGroup = Common.contactGrop.Find(m => m.GroupName == cGNames[i]);
                     if (cGroup == null)
                     {
-                        outT.UserScore[2] = "9";
-                        outT.UserScore[3] = "9";
+                        outT.UserScore[2] = "0";
+                        outT.UserScore[3] = "0";
                         break;
                     }
                     else
@@ -169,10 +169,10 @@ namespace OutLook
                             ContactPerson cP = cGroup.persons.Find(m => m.biaoshi == _persons[j]);
                             if (cP == null)
                             {
-                                outT.UserScore[2] = "9";
-                                outT.UserScore[3] = "9";
+                                outT.UserScore[2] = "0";
+                                outT.UserScore[3] = "0";
                                 // This break only leaves the member loop; later groups are still
-                                // checked and can only set "9" again.
+                                // checked and can only set "0" again.
                                 break;
                             }
                         }

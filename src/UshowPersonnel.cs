@@ -50,6 +50,12 @@ namespace OutLook
             }
         }
 
+        private void listView1_DoubleClick(object sender, EventArgs e)
+        {
+            if (RecordBook_DoubleClick != null && listView1.SelectedItems.Count > 0)
+                RecordBook_DoubleClick(listView1.SelectedItems[0].Tag, e);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -74,6 +80,7 @@ namespace OutLook
             this.listView1.Size = new Size(725, 235);
             this.listView1.TabIndex = 0;
             this.listView1.UseCompatibleStateImageBehavior = false;
+            this.listView1.DoubleClick += new EventHandler(this.listView1_DoubleClick);
             // 
             // label1
             // 
