@@ -86,7 +86,11 @@ namespace OutLook
 
         private void ShowMembers()
         {
-            panMembers.Controls.Clear();
+            // The list is built once, on Load, so a new one replaces it; the old one is disposed.
+            if (panMembers.Controls.Count > 0)
+            {
+                panMembers.Controls[0].Dispose();
+            }
             UShowPersonnel members = new UShowPersonnel(ToRows(group.persons));
             members.Dock = DockStyle.Fill;
             panMembers.Controls.Add(members);
