@@ -226,8 +226,7 @@ namespace OutLook
 
         private void ContactMain_Load(object sender, EventArgs e)
         {
-            // Handlers are static events, so each Load adds another subscription to SetUser and
-            // SetUserGroup.
+            // Handlers are static events; Dispose removes them again when the window closes.
             newContactPerson.OnSave += new newContactPerson.DeleSendUser(SetUser);
             newContactGroup.OnSaveGroup += new newContactGroup.DeleSendUser(SetUserGroup);
         }
@@ -259,6 +258,8 @@ namespace OutLook
             {
                 components.Dispose();
             }
+            newContactPerson.OnSave -= new newContactPerson.DeleSendUser(SetUser);
+            newContactGroup.OnSaveGroup -= new newContactGroup.DeleSendUser(SetUserGroup);
             base.Dispose(disposing);
         }
 

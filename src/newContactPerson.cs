@@ -90,7 +90,6 @@ namespace OutLook
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.OK;
             if (txtShow.Text == "")
             {
                 txtShow.Text = txtXing.Text + txtMing.Text + " <" + txtEmail.Text + ">";
@@ -113,6 +112,7 @@ namespace OutLook
                 }
             }
 
+            DialogResult = DialogResult.OK;
             person.Surname = txtXing.Text;
             person.GivenName = txtMing.Text;
             person.email = txtEmail.Text;

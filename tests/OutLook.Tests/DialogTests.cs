@@ -53,6 +53,34 @@ namespace OutLook.Tests
         }
 
         [Fact]
+        public void NewContactPerson_ShownModally_StaysOpenOnADuplicate_ReturnsOkOnSave()
+        {
+            Common.contactPersons.Add(Ui.Person("张", "三", "zhangsan@163.com"));
+            using (newContactPerson dialog = new newContactPerson("lisi@163.com"))
+            using (Timer timer = new Timer { Interval = 300 })
+            {
+                int ticks = 0;
+                timer.Tick += delegate
+                {
+                    timer.Stop();
+                    if (++ticks == 1)
+                        Ui.Get<TextBox>(dialog, "txtXing").Text = "张三";
+                    else
+                        Ui.Get<TextBox>(dialog, "txtbiaoshi").Text = "李四";
+                    Ui.ClosingMessageBoxes(() => Ui.Click(dialog, "btnSave_Click"));
+                    if (ticks == 1)
+                        timer.Start();
+                    else
+                        dialog.Close();
+                };
+                timer.Start();
+                Assert.Equal(DialogResult.OK, dialog.ShowDialog());
+                Assert.Equal(2, ticks);
+            }
+            Assert.Equal(new[] { "张三", "李四" }, Common.contactPersons.Select(p => p.biaoshi));
+        }
+
+        [Fact]
         public void NewContactGroup_SavesTheMembersPickedFromTheAddressBook_Once()
         {
             Common.contactPersons.Add(Ui.Person("张", "三", "zhangsan@163.com"));

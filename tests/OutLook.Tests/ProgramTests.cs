@@ -52,6 +52,11 @@ namespace OutLook.Tests
             Assert.Single(Ui.Get<FlowLayoutPanel>(contacts, "flowLayoutPanel1").Controls);
             Ui.Click(contacts, "btnChangeToMail_Click");
             Assert.True(main.Visible);
+            foreach (FieldInfo saved in new[] { typeof(newContactPerson).GetField("OnSave", BindingFlags.Static | BindingFlags.NonPublic), typeof(newContactGroup).GetField("OnSaveGroup", BindingFlags.Static | BindingFlags.NonPublic) })
+            {
+                Delegate listeners = (Delegate)saved.GetValue(null);
+                Assert.True(listeners == null || Array.TrueForAll(listeners.GetInvocationList(), d => d.Target != contacts));
+            }
 
             Ui.Click(main, "btnContact_Click");
             Assert.False(main.Visible);
