@@ -86,7 +86,7 @@ namespace OutLook
 
         private void ShowMembers()
         {
-            // The list is built once, on Load, so a new one replaces it; the old one is disposed.
+            // Built on Load and again on each pick; the new list replaces the old one, which is disposed.
             if (panMembers.Controls.Count > 0)
             {
                 panMembers.Controls[0].Dispose();
