@@ -1,4 +1,3 @@
-using OutLook;
 using System.Collections.Generic;
 
 namespace OutLook

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 
 namespace OutLook
 {
@@ -33,7 +32,6 @@ namespace OutLook
         public string ContactShows;
         public string ContactPhones;
         public string ContactTels;
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public OutTInfo(string _line)
         {
             // Fields are not counted first. A LinkMan line needs at least 17 fields and any other
@@ -80,7 +78,7 @@ namespace OutLook
                 NewFileName = strs[7];
                 // An empty flag field means 0. Any other value must parse as an integer, or
                 // Convert throws FormatException.
-                if(strs[8].ToString()=="")
+                if(strs[8]=="")
                 {
                     Flags = 0;
                 }
@@ -99,7 +97,6 @@ namespace OutLook
                 }
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public float GetScore()
         {
             float sumScore = 0;
@@ -111,7 +108,6 @@ namespace OutLook
             }
             return sumScore;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public List<string> GetErrorTips()
         {
             // This is the live list, not a copy. Changes made by callers show up in later calls.
@@ -133,8 +129,7 @@ namespace OutLook
         public string SendFileName;    // 改后文件名
         public string[] points;
         public string[] Errors;
-        private double _dScore;
-        public double dScore { [MethodImpl(MethodImplOptions.NoInlining)] get { return _dScore; } [MethodImpl(MethodImplOptions.NoInlining)] set { _dScore = value; } }
+        public double dScore { get; set; }
         public ArrayList ErrorList;
         public string UserPath;
         public string[] UserPointArrs;
