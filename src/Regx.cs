@@ -13,10 +13,10 @@ namespace OutLook
 		{
 			strSource = strSource.Trim();
 			string text = "";
-			for (int num = 0; num < strSource.Length; num++)
+			for (int i = 0; i < strSource.Length; i++)
 			{
-				int num2 = strSource[num];
-				text = string.Concat(text, num2.ToString(), ";");
+				int code = strSource[i];
+				text = string.Concat(text, code.ToString(), ";");
 			}
 			return text;
 		}
@@ -26,17 +26,16 @@ namespace OutLook
 			string text = "";
 			string[] array = strSource.Split(';');
 			// Stops before the last piece, which is the empty text after the trailing ';'.
-			for (int num = 0; num < array.Length - 1; num++)
+			for (int i = 0; i < array.Length - 1; i++)
 			{
 				// A piece that is not a number throws a FormatException.
-				int index = Convert.ToInt32(array[num]);
-				object obj = text;
-				text = string.Concat(obj, ((char)index).ToString());
+				int code = Convert.ToInt32(array[i]);
+				text = string.Concat(text, ((char)code).ToString());
 			}
 			return text;
 		}
 
-		public bool IsMach(string strSource, string strReg)
+		public bool IsMatch(string strSource, string strReg)
 		{
 			// Builds the pattern on every call; an invalid pattern throws ArgumentException.
 			Regex regex = new Regex(strReg);

@@ -164,7 +164,7 @@ namespace OutLook
         private void txtEmail_Leave(object sender, EventArgs e)
         {
             Regx regx = new Regx();
-            if (!regx.IsMach(txtEmail.Text, "[0-9a-zA-Z_]{1,}@([a-zA-Z0-9_-]+)(\\.[a-zA-Z0-9_-]+)+"))
+            if (!regx.IsMatch(txtEmail.Text, "[0-9a-zA-Z_]{1,}@([a-zA-Z0-9_-]+)(\\.[a-zA-Z0-9_-]+)+"))
             { 
                 MessageBox.Show(this, "请输入正确邮箱");
                 txtEmail.Focus();

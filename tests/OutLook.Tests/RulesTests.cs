@@ -60,9 +60,9 @@ namespace OutLook.Tests
         [InlineData("li@mail.example.cn", true)]
         [InlineData("zhangsan163.com", false)]
         [InlineData("zhangsan@163", false)]
-        public void Regx_IsMach_WithTheContactEmailPattern(string email, bool valid)
+        public void Regx_IsMatch_WithTheContactEmailPattern(string email, bool valid)
         {
-            Assert.Equal(valid, new Regx().IsMach(email, "[0-9a-zA-Z_]{1,}@([a-zA-Z0-9_-]+)(\\.[a-zA-Z0-9_-]+)+"));
+            Assert.Equal(valid, new Regx().IsMatch(email, "[0-9a-zA-Z_]{1,}@([a-zA-Z0-9_-]+)(\\.[a-zA-Z0-9_-]+)+"));
         }
     }
 }
