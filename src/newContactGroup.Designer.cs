@@ -91,9 +91,9 @@ namespace OutLook
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "newContactGroup";
             this.Load += new System.EventHandler(this.newContactGroup_Load);
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ContactMain_MouseDown);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ContactMain_MouseMove);
-            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ContactMain_MouseUp);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.newContactGroup_MouseDown);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.newContactGroup_MouseMove);
+            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.newContactGroup_MouseUp);
             ((System.ComponentModel.ISupportInitialize)(this.btnSave)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnClose)).EndInit();
             this.ResumeLayout(false);

@@ -30,7 +30,7 @@ namespace OutLook
 
         Point mouseOff;//鼠标移动位置变量
         bool leftFlag;//标签是否为左键
-        private void ContactMain_MouseDown(object sender, MouseEventArgs e)
+        private void newContactGroup_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Y > 440)
             {
@@ -42,14 +42,14 @@ namespace OutLook
                 leftFlag = true;
             }
         }
-        private void ContactMain_MouseUp(object sender, MouseEventArgs e)
+        private void newContactGroup_MouseUp(object sender, MouseEventArgs e)
         {
             if (leftFlag)
             {
                 leftFlag = false;
             }
         }
-        private void ContactMain_MouseMove(object sender, MouseEventArgs e)
+        private void newContactGroup_MouseMove(object sender, MouseEventArgs e)
         {
             if (leftFlag)
             {

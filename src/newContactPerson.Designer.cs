@@ -152,9 +152,9 @@ namespace OutLook
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "newContactPerson";
             this.Load += new System.EventHandler(this.newContactPerson_Load);
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ContactMain_MouseDown);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ContactMain_MouseMove);
-            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ContactMain_MouseUp);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.newContactPerson_MouseDown);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.newContactPerson_MouseMove);
+            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.newContactPerson_MouseUp);
             ((System.ComponentModel.ISupportInitialize)(this.btnSave)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnClose)).EndInit();
             this.ResumeLayout(false);

@@ -43,7 +43,7 @@ namespace OutLook
 
         Point mouseOff;//鼠标移动位置变量
         bool leftFlag;//标签是否为左键
-        private void ContactMain_MouseDown(object sender, MouseEventArgs e)
+        private void newContactPerson_MouseDown(object sender, MouseEventArgs e)
         {
             // Presses lower than y = 440 in client coordinates never start a drag.
             if (e.Y > 440)
@@ -58,14 +58,14 @@ namespace OutLook
                 leftFlag = true;
             }
         }
-        private void ContactMain_MouseUp(object sender, MouseEventArgs e)
+        private void newContactPerson_MouseUp(object sender, MouseEventArgs e)
         {
             if (leftFlag)
             {
                 leftFlag = false;
             }
         }
-        private void ContactMain_MouseMove(object sender, MouseEventArgs e)
+        private void newContactPerson_MouseMove(object sender, MouseEventArgs e)
         {
             if (leftFlag)
             {
