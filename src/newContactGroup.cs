@@ -13,11 +13,10 @@ namespace OutLook
         /// </summary>
         public static event DeleSendUser OnSaveGroup;
 
-        ContactGroup group;
+        ContactGroup group = new ContactGroup();
 
         public newContactGroup()
         {
-            group = new ContactGroup();
             InitializeComponent();
         }
         private void newContactGroup_Load(object sender, EventArgs e)

@@ -12,19 +12,15 @@ namespace OutLook
         /// </summary>
         public static event DeleSendUser OnSave;
 
-        ContactPerson person;
-        string txtValue;
+        ContactPerson person = null;
+        string txtValue = string.Empty;
 
         public newContactPerson()
         {
-            person = null;
-            txtValue = string.Empty;
             InitializeComponent();
         }
         public newContactPerson(string _txtValue)
         {
-            person = null;
-            txtValue = string.Empty;
             InitializeComponent();
 
             txtValue = _txtValue;
@@ -171,7 +167,7 @@ namespace OutLook
                 return;
             }
 
-            txtEmail.Font = new Font("微软雅黑", 12.5F, ((FontStyle)((FontStyle.Regular | FontStyle.Underline))), GraphicsUnit.Point, ((byte)(134)));
+            txtEmail.Font = new Font("微软雅黑", 12.5F, FontStyle.Regular | FontStyle.Underline, GraphicsUnit.Point, 134);
             txtShow.Text = txtXing.Text + txtMing.Text + " <" + txtEmail.Text + ">";
         }		
     }
