@@ -73,8 +73,8 @@ namespace OutLook
                 picLeft.Image = Properties.Resources.zu;
                 // Group cards move both labels right to x = 85, clear of the group image, and show
                 // the group name in both the header and the name line, with no e-mail.
-                lblName.Location = new System.Drawing.Point(85, 44);
-                lblEmail.Location = new System.Drawing.Point(85, 92);
+                lblName.Location = new Point(85, 44);
+                lblEmail.Location = new Point(85, 92);
                 lblBiaoShi.Text = contactGroup.GroupName;
                 lblName.Text = contactGroup.GroupName;
                 lblEmail.Text = "";
